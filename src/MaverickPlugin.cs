@@ -1,15 +1,17 @@
 using BepInEx;
 using HarmonyLib;
 using System.Reflection;
-using BepInEx.Configuration;
+using BepInEx.Logging;
 using System.IO;
 using OtherLoader;
-using UnityEngine;
 
 namespace Meltavan.Maverick
 {
+    [BepInPlugin("Meltavan.Maverick", "Maverick", "1.0.0")]
     public partial class MaverickPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         private void Awake()
         {
             Logger = base.Logger;

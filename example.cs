@@ -1,0 +1,3 @@
+#:project src
+
+new Meltavan.Maverick.MaverickPlugin();
